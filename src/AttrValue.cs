@@ -782,13 +782,12 @@ namespace ixlevik.netmanager {
     public void SetDefault(
       short discrVal )
     {
-      // The flag and the tag are written before validation, so on BAD_PARAM the struct is left
-      // initialized with the rejected tag, and the previous branch can no longer be read.
-      m_initalized = true;
-      m_discriminator = discrVal;
-      // Only tags outside the 22 explicit ones are accepted. An accepted tag selects no field, so
-      // every getter then throws, and serialization writes the tag but no value.
-      if ((! (m_discriminator == 1)) && (! (m_discriminator == 2)) && (! (m_discriminator == 3)) && (! (m_discriminator == 4)) && (! (m_discriminator == 5)) && (! (m_discriminator == 6)) && (! (m_discriminator == 7)) && (! (m_discriminator == 8)) && (! (m_discriminator == 9)) && (! (m_discriminator == 10)) && (! (m_discriminator == 11)) && (! (m_discriminator == 101)) && (! (m_discriminator == 102)) && (! (m_discriminator == 103)) && (! (m_discriminator == 104)) && (! (m_discriminator == 105)) && (! (m_discriminator == 106)) && (! (m_discriminator == 107)) && (! (m_discriminator == 108)) && (! (m_discriminator == 109)) && (! (m_discriminator == 110)) && (! (m_discriminator == 111))) {
+      // Only tags outside the 22 explicit ones are accepted, and only then are the flag and the tag
+      // written, so BAD_PARAM leaves the previous branch in place. An accepted tag selects no field,
+      // so every getter then throws, and serialization writes the tag but no value.
+      if ((! (discrVal == 1)) && (! (discrVal == 2)) && (! (discrVal == 3)) && (! (discrVal == 4)) && (! (discrVal == 5)) && (! (discrVal == 6)) && (! (discrVal == 7)) && (! (discrVal == 8)) && (! (discrVal == 9)) && (! (discrVal == 10)) && (! (discrVal == 11)) && (! (discrVal == 101)) && (! (discrVal == 102)) && (! (discrVal == 103)) && (! (discrVal == 104)) && (! (discrVal == 105)) && (! (discrVal == 106)) && (! (discrVal == 107)) && (! (discrVal == 108)) && (! (discrVal == 109)) && (! (discrVal == 110)) && (! (discrVal == 111))) {
+        m_initalized = true;
+        m_discriminator = discrVal;
         return;
       } else {
         const int minor = 34;
