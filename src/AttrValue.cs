@@ -15,13 +15,13 @@ namespace ixlevik.netmanager {
     , ISerializable
   {
     /// <summary>
-    /// Set by every Set method and by SetDefault, and never cleared. A default-constructed struct
+    /// Set by every Set method and by an accepted SetDefault, and never cleared. A default-constructed struct
     /// holds false, so every getter on it throws BAD_OPERATION whatever the discriminator reads.
     /// </summary>
     private bool m_initalized;
 
     /// <summary>
-    /// False only for a value no setter or SetDefault has touched, or one deserialized from a
+    /// False only for a value no setter or accepted SetDefault has touched, or one deserialized from a
     /// stream that stored false. Lets callers test before a getter would throw.
     /// </summary>
     public bool IsInitalized
