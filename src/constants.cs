@@ -31,87 +31,87 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kLink:1.0")]
   public sealed class kLink : IIdlEntity{
-    public const short ConstVal = (short) 0;
+    public const short ConstVal = 0;
     private kLink(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kTransmit:1.0")]
   public sealed class kTransmit : IIdlEntity{
-    public const short ConstVal = (short) 1;
+    public const short ConstVal = 1;
     private kTransmit(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kCapture:1.0")]
   public sealed class kCapture : IIdlEntity{
-    public const short ConstVal = (short) 2;
+    public const short ConstVal = 2;
     private kCapture(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kOwnership:1.0")]
   public sealed class kOwnership : IIdlEntity{
-    public const short ConstVal = (short) 3;
+    public const short ConstVal = 3;
     private kOwnership(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kPortCpuStatus:1.0")]
   public sealed class kPortCpuStatus : IIdlEntity{
-    public const short ConstVal = (short) 4;
+    public const short ConstVal = 4;
     private kPortCpuStatus(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kPortCpuDodStatus:1.0")]
   public sealed class kPortCpuDodStatus : IIdlEntity{
-    public const short ConstVal = (short) 5;
+    public const short ConstVal = 5;
     private kPortCpuDodStatus(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kPppLink:1.0")]
   public sealed class kPppLink : IIdlEntity{
-    public const short ConstVal = (short) 6;
+    public const short ConstVal = 6;
     private kPppLink(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kCardRemoved:1.0")]
   public sealed class kCardRemoved : IIdlEntity{
-    public const short ConstVal = (short) 7;
+    public const short ConstVal = 7;
     private kCardRemoved(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kCardInserted:1.0")]
   public sealed class kCardInserted : IIdlEntity{
-    public const short ConstVal = (short) 8;
+    public const short ConstVal = 8;
     private kCardInserted(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kStreamRate:1.0")]
   public sealed class kStreamRate : IIdlEntity{
-    public const short ConstVal = (short) 9;
+    public const short ConstVal = 9;
     private kStreamRate(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kLinkTs:1.0")]
   public sealed class kLinkTs : IIdlEntity{
-    public const short ConstVal = (short) 10;
+    public const short ConstVal = 10;
     private kLinkTs(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kIxVMPortStatus:1.0")]
   public sealed class kIxVMPortStatus : IIdlEntity{
-    public const short ConstVal = (short) 11;
+    public const short ConstVal = 11;
     private kIxVMPortStatus(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kIxVMCardStatus:1.0")]
   public sealed class kIxVMCardStatus : IIdlEntity{
-    public const short ConstVal = (short) 12;
+    public const short ConstVal = 12;
     private kIxVMCardStatus(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kPortLinkSpeed:1.0")]
   public sealed class kPortLinkSpeed : IIdlEntity{
-    public const short ConstVal = (short) 13;
+    public const short ConstVal = 13;
     private kPortLinkSpeed(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kLicenseServerDown:1.0")]
   public sealed class kLicenseServerDown : IIdlEntity{
-    public const short ConstVal = (short) 14;
+    public const short ConstVal = 14;
     private kLicenseServerDown(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kLicenseServerUp:1.0")]
   public sealed class kLicenseServerUp : IIdlEntity{
-    public const short ConstVal = (short) 15;
+    public const short ConstVal = 15;
     private kLicenseServerUp(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kFpgaDownload:1.0")]
   public sealed class kFpgaDownload : IIdlEntity{
-    public const short ConstVal = (short) 16;
+    public const short ConstVal = 16;
     private kFpgaDownload(){}
   }
   /// <summary>
@@ -120,7 +120,7 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kMaxPwState:1.0")]
   public sealed class kMaxPwState : IIdlEntity{
-    public const short ConstVal = (short) 17;
+    public const short ConstVal = 17;
     private kMaxPwState(){}
   }
   /// <summary>
@@ -130,17 +130,17 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kHwManager:1.0")]
   public sealed class kHwManager : IIdlEntity{
-    public const short ConstVal = (short) 0;
+    public const short ConstVal = 0;
     private kHwManager(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kIxServer:1.0")]
   public sealed class kIxServer : IIdlEntity{
-    public const short ConstVal = (short) 1;
+    public const short ConstVal = 1;
     private kIxServer(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kCPD2Crash:1.0")]
   public sealed class kCPD2Crash : IIdlEntity{
-    public const short ConstVal = (short) 2;
+    public const short ConstVal = 2;
     private kCPD2Crash(){}
   }
   /// <summary>
@@ -149,22 +149,22 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kCardRemovedCh:1.0")]
   public sealed class kCardRemovedCh : IIdlEntity{
-    public const short ConstVal = (short) 3;
+    public const short ConstVal = 3;
     private kCardRemovedCh(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kCardInsertedCh:1.0")]
   public sealed class kCardInsertedCh : IIdlEntity{
-    public const short ConstVal = (short) 4;
+    public const short ConstVal = 4;
     private kCardInsertedCh(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kLicenseServerDownCh:1.0")]
   public sealed class kLicenseServerDownCh : IIdlEntity{
-    public const short ConstVal = (short) 5;
+    public const short ConstVal = 5;
     private kLicenseServerDownCh(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/kLicenseServerUpCh:1.0")]
   public sealed class kLicenseServerUpCh : IIdlEntity{
-    public const short ConstVal = (short) 6;
+    public const short ConstVal = 6;
     private kLicenseServerUpCh(){}
   }
   /// <summary>
@@ -172,7 +172,7 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kMaxCwState:1.0")]
   public sealed class kMaxCwState : IIdlEntity{
-    public const short ConstVal = (short) 7;
+    public const short ConstVal = 7;
     private kMaxCwState(){}
   }
   /// <summary>
@@ -211,57 +211,57 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/STRING_VAL:1.0")]
   public sealed class STRING_VAL : IIdlEntity{
-    public const short ConstVal = (short) 1;
+    public const short ConstVal = 1;
     private STRING_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/BOOL_VAL:1.0")]
   public sealed class BOOL_VAL : IIdlEntity{
-    public const short ConstVal = (short) 2;
+    public const short ConstVal = 2;
     private BOOL_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/INT_VAL:1.0")]
   public sealed class INT_VAL : IIdlEntity{
-    public const short ConstVal = (short) 3;
+    public const short ConstVal = 3;
     private INT_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/UINT_VAL:1.0")]
   public sealed class UINT_VAL : IIdlEntity{
-    public const short ConstVal = (short) 4;
+    public const short ConstVal = 4;
     private UINT_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/SHORT_VAL:1.0")]
   public sealed class SHORT_VAL : IIdlEntity{
-    public const short ConstVal = (short) 5;
+    public const short ConstVal = 5;
     private SHORT_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/USHORT_VAL:1.0")]
   public sealed class USHORT_VAL : IIdlEntity{
-    public const short ConstVal = (short) 6;
+    public const short ConstVal = 6;
     private USHORT_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/LONG_VAL:1.0")]
   public sealed class LONG_VAL : IIdlEntity{
-    public const short ConstVal = (short) 7;
+    public const short ConstVal = 7;
     private LONG_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/ULONG_VAL:1.0")]
   public sealed class ULONG_VAL : IIdlEntity{
-    public const short ConstVal = (short) 8;
+    public const short ConstVal = 8;
     private ULONG_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/FLOAT_VAL:1.0")]
   public sealed class FLOAT_VAL : IIdlEntity{
-    public const short ConstVal = (short) 9;
+    public const short ConstVal = 9;
     private FLOAT_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/DOUBLE_VAL:1.0")]
   public sealed class DOUBLE_VAL : IIdlEntity{
-    public const short ConstVal = (short) 10;
+    public const short ConstVal = 10;
     private DOUBLE_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/CHAR_VAL:1.0")]
   public sealed class CHAR_VAL : IIdlEntity{
-    public const short ConstVal = (short) 11;
+    public const short ConstVal = 11;
     private CHAR_VAL(){}
   }
   /// <summary>
@@ -270,57 +270,57 @@ namespace ixlevik.netmanager{
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/STRING_SEQ_VAL:1.0")]
   public sealed class STRING_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 101;
+    public const short ConstVal = 101;
     private STRING_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/BOOL_SEQ_VAL:1.0")]
   public sealed class BOOL_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 102;
+    public const short ConstVal = 102;
     private BOOL_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/INT_SEQ_VAL:1.0")]
   public sealed class INT_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 103;
+    public const short ConstVal = 103;
     private INT_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/UINT_SEQ_VAL:1.0")]
   public sealed class UINT_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 104;
+    public const short ConstVal = 104;
     private UINT_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/SHORT_SEQ_VAL:1.0")]
   public sealed class SHORT_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 105;
+    public const short ConstVal = 105;
     private SHORT_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/USHORT_SEQ_VAL:1.0")]
   public sealed class USHORT_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 106;
+    public const short ConstVal = 106;
     private USHORT_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/LONG_SEQ_VAL:1.0")]
   public sealed class LONG_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 107;
+    public const short ConstVal = 107;
     private LONG_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/ULONG_SEQ_VAL:1.0")]
   public sealed class ULONG_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 108;
+    public const short ConstVal = 108;
     private ULONG_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/FLOAT_SEQ_VAL:1.0")]
   public sealed class FLOAT_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 109;
+    public const short ConstVal = 109;
     private FLOAT_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/DOUBLE_SEQ_VAL:1.0")]
   public sealed class DOUBLE_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 110;
+    public const short ConstVal = 110;
     private DOUBLE_SEQ_VAL(){}
   }
   [RepositoryID("IDL:ixlevik/netmanager/CHAR_SEQ_VAL:1.0")]
   public sealed class CHAR_SEQ_VAL : IIdlEntity{
-    public const short ConstVal = (short) 111;
+    public const short ConstVal = 111;
     private CHAR_SEQ_VAL(){}
   }
 }

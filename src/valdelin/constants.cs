@@ -11,7 +11,7 @@ namespace valdelin {
   /// </summary>
   [RepositoryID("IDL:valdelin/Status_Fatal:1.0")]
   public sealed class Status_Fatal : IIdlEntity{
-    public const short ConstVal = (short) 10;
+    public const short ConstVal = 10;
     /// <summary>
     /// The private constructor means these holder classes are never instantiated; only ConstVal is
     /// read.
@@ -20,32 +20,32 @@ namespace valdelin {
   }
   [RepositoryID("IDL:valdelin/Status_Error:1.0")]
   public sealed class Status_Error : IIdlEntity{
-    public const short ConstVal = (short) 20;
+    public const short ConstVal = 20;
     private Status_Error(){}
   }
   [RepositoryID("IDL:valdelin/Status_RetryableError:1.0")]
   public sealed class Status_RetryableError : IIdlEntity{
-    public const short ConstVal = (short) 30;
+    public const short ConstVal = 30;
     private Status_RetryableError(){}
   }
   [RepositoryID("IDL:valdelin/Status_Informational:1.0")]
   public sealed class Status_Informational : IIdlEntity{
-    public const short ConstVal = (short) 40;
+    public const short ConstVal = 40;
     private Status_Informational(){}
   }
   [RepositoryID("IDL:valdelin/Status_Internal:1.0")]
   public sealed class Status_Internal : IIdlEntity{
-    public const short ConstVal = (short) 100;
+    public const short ConstVal = 100;
     private Status_Internal(){}
   }
   [RepositoryID("IDL:valdelin/Status_Internal_UnitTest:1.0")]
   public sealed class Status_Internal_UnitTest : IIdlEntity{
-    public const short ConstVal = (short) 101;
+    public const short ConstVal = 101;
     private Status_Internal_UnitTest(){}
   }
   [RepositoryID("IDL:valdelin/Status_Debug:1.0")]
   public sealed class Status_Debug : IIdlEntity{
-    public const short ConstVal = (short) 200;
+    public const short ConstVal = 200;
     private Status_Debug(){}
   }
   /// <summary>
