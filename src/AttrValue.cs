@@ -65,7 +65,7 @@ namespace ixlevik.netmanager {
       }
       // Tag 1 selects the string branch. Only the field named by the current tag holds meaning;
       // the others keep whatever earlier setters left in them.
-      if (!(m_discriminator == 1)) {
+      if (!(m_discriminator == STRING_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -84,7 +84,7 @@ namespace ixlevik.netmanager {
       // without clearing this field, so the old string stays referenced but can no longer be read.
       m_initalized = true;
       m_valString = val;
-      m_discriminator = 1;
+      m_discriminator = STRING_VAL.ConstVal;
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ namespace ixlevik.netmanager {
       // The unsigned branches (4, 6, 8) use the same signed CLR types as their signed partners, so
       // only the tag tells them apart. For example, SetvalUInt(-1) stores -1 and GetvalInt still
       // throws.
-      if (!(m_discriminator == 2)) {
+      if (!(m_discriminator == BOOL_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -122,7 +122,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valBool = val;
-      m_discriminator = 2;
+      m_discriminator = BOOL_VAL.ConstVal;
     }
 
     private
@@ -137,7 +137,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 3)) {
+      if (!(m_discriminator == INT_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -152,7 +152,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valInt = val;
-      m_discriminator = 3;
+      m_discriminator = INT_VAL.ConstVal;
     }
 
     private
@@ -169,7 +169,7 @@ namespace ixlevik.netmanager {
       }
       // Tag 4 must not be read through GetvalInt even though both return int, because the check
       // compares tags and not CLR types.
-      if (!(m_discriminator == 4)) {
+      if (!(m_discriminator == UINT_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -184,7 +184,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valUInt = val;
-      m_discriminator = 4;
+      m_discriminator = UINT_VAL.ConstVal;
     }
 
     private
@@ -199,7 +199,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 5)) {
+      if (!(m_discriminator == SHORT_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -214,7 +214,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valShort = val;
-      m_discriminator = 5;
+      m_discriminator = SHORT_VAL.ConstVal;
     }
 
     private
@@ -229,7 +229,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 6)) {
+      if (!(m_discriminator == USHORT_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -244,7 +244,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valUShort = val;
-      m_discriminator = 6;
+      m_discriminator = USHORT_VAL.ConstVal;
     }
 
     private
@@ -259,7 +259,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 7)) {
+      if (!(m_discriminator == LONG_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -274,7 +274,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valLong = val;
-      m_discriminator = 7;
+      m_discriminator = LONG_VAL.ConstVal;
     }
 
     private
@@ -289,7 +289,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 8)) {
+      if (!(m_discriminator == ULONG_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -304,7 +304,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valULong = val;
-      m_discriminator = 8;
+      m_discriminator = ULONG_VAL.ConstVal;
     }
 
     private
@@ -319,7 +319,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 9)) {
+      if (!(m_discriminator == FLOAT_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -334,7 +334,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valFloat = val;
-      m_discriminator = 9;
+      m_discriminator = FLOAT_VAL.ConstVal;
     }
 
     private
@@ -349,7 +349,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 10)) {
+      if (!(m_discriminator == DOUBLE_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -364,7 +364,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valDouble = val;
-      m_discriminator = 10;
+      m_discriminator = DOUBLE_VAL.ConstVal;
     }
 
     private
@@ -380,7 +380,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 11)) {
+      if (!(m_discriminator == CHAR_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -396,7 +396,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valChar = val;
-      m_discriminator = 11;
+      m_discriminator = CHAR_VAL.ConstVal;
     }
 
     [WideChar(false)]
@@ -416,7 +416,7 @@ namespace ixlevik.netmanager {
       }
       // List branches start at 101 and mirror the scalar tags 1 to 11 in order, so each list tag
       // is its scalar tag plus 100, for example 103 for the int list and 3 for the int.
-      if (!(m_discriminator == 101)) {
+      if (!(m_discriminator == STRING_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -437,7 +437,7 @@ namespace ixlevik.netmanager {
       // through the getter. A null array is stored and returned too.
       m_initalized = true;
       m_valStrings = val;
-      m_discriminator = 101;
+      m_discriminator = STRING_SEQ_VAL.ConstVal;
     }
 
     [WideChar(false)]
@@ -455,7 +455,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 102)) {
+      if (!(m_discriminator == BOOL_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -472,7 +472,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valBools = val;
-      m_discriminator = 102;
+      m_discriminator = BOOL_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -488,7 +488,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 103)) {
+      if (!(m_discriminator == INT_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -505,7 +505,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valInts = val;
-      m_discriminator = 103;
+      m_discriminator = INT_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -521,7 +521,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 104)) {
+      if (!(m_discriminator == UINT_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -538,7 +538,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valUInts = val;
-      m_discriminator = 104;
+      m_discriminator = UINT_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -554,7 +554,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 105)) {
+      if (!(m_discriminator == SHORT_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -571,7 +571,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valShorts = val;
-      m_discriminator = 105;
+      m_discriminator = SHORT_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -587,7 +587,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 106)) {
+      if (!(m_discriminator == USHORT_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -604,7 +604,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valUShorts = val;
-      m_discriminator = 106;
+      m_discriminator = USHORT_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -620,7 +620,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 107)) {
+      if (!(m_discriminator == LONG_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -637,7 +637,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valLongs = val;
-      m_discriminator = 107;
+      m_discriminator = LONG_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -653,7 +653,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 108)) {
+      if (!(m_discriminator == ULONG_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -670,7 +670,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valULongs = val;
-      m_discriminator = 108;
+      m_discriminator = ULONG_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -686,7 +686,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 109)) {
+      if (!(m_discriminator == FLOAT_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -703,7 +703,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valFloats = val;
-      m_discriminator = 109;
+      m_discriminator = FLOAT_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -719,7 +719,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 110)) {
+      if (!(m_discriminator == DOUBLE_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -736,7 +736,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valDoubles = val;
-      m_discriminator = 110;
+      m_discriminator = DOUBLE_SEQ_VAL.ConstVal;
     }
 
     [IdlSequence(0L)]
@@ -753,7 +753,7 @@ namespace ixlevik.netmanager {
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
       }
-      if (!(m_discriminator == 111)) {
+      if (!(m_discriminator == CHAR_SEQ_VAL.ConstVal)) {
         const int minor = 34;
         const CompletionStatus completed = CompletionStatus.Completed_MayBe;
         throw new BAD_OPERATION(minor, completed);
@@ -771,7 +771,7 @@ namespace ixlevik.netmanager {
     {
       m_initalized = true;
       m_valChars = val;
-      m_discriminator = 111;
+      m_discriminator = CHAR_SEQ_VAL.ConstVal;
     }
 
     [WideChar(false)]
@@ -785,7 +785,7 @@ namespace ixlevik.netmanager {
       // Only tags outside the 22 explicit ones are accepted, and only then are the flag and the tag
       // written, so BAD_PARAM leaves the previous branch in place. An accepted tag selects no field,
       // so every getter then throws, and serialization writes the tag but no value.
-      if ((! (discrVal == 1)) && (! (discrVal == 2)) && (! (discrVal == 3)) && (! (discrVal == 4)) && (! (discrVal == 5)) && (! (discrVal == 6)) && (! (discrVal == 7)) && (! (discrVal == 8)) && (! (discrVal == 9)) && (! (discrVal == 10)) && (! (discrVal == 11)) && (! (discrVal == 101)) && (! (discrVal == 102)) && (! (discrVal == 103)) && (! (discrVal == 104)) && (! (discrVal == 105)) && (! (discrVal == 106)) && (! (discrVal == 107)) && (! (discrVal == 108)) && (! (discrVal == 109)) && (! (discrVal == 110)) && (! (discrVal == 111))) {
+      if ((! (discrVal == STRING_VAL.ConstVal)) && (! (discrVal == BOOL_VAL.ConstVal)) && (! (discrVal == INT_VAL.ConstVal)) && (! (discrVal == UINT_VAL.ConstVal)) && (! (discrVal == SHORT_VAL.ConstVal)) && (! (discrVal == USHORT_VAL.ConstVal)) && (! (discrVal == LONG_VAL.ConstVal)) && (! (discrVal == ULONG_VAL.ConstVal)) && (! (discrVal == FLOAT_VAL.ConstVal)) && (! (discrVal == DOUBLE_VAL.ConstVal)) && (! (discrVal == CHAR_VAL.ConstVal)) && (! (discrVal == STRING_SEQ_VAL.ConstVal)) && (! (discrVal == BOOL_SEQ_VAL.ConstVal)) && (! (discrVal == INT_SEQ_VAL.ConstVal)) && (! (discrVal == UINT_SEQ_VAL.ConstVal)) && (! (discrVal == SHORT_SEQ_VAL.ConstVal)) && (! (discrVal == USHORT_SEQ_VAL.ConstVal)) && (! (discrVal == LONG_SEQ_VAL.ConstVal)) && (! (discrVal == ULONG_SEQ_VAL.ConstVal)) && (! (discrVal == FLOAT_SEQ_VAL.ConstVal)) && (! (discrVal == DOUBLE_SEQ_VAL.ConstVal)) && (! (discrVal == CHAR_SEQ_VAL.ConstVal))) {
         m_initalized = true;
         m_discriminator = discrVal;
         return;
@@ -800,7 +800,7 @@ namespace ixlevik.netmanager {
     {
       // Must list the same 22 tags as the getters, SetDefault, GetFieldForDiscriminator and both
       // serialization routines; a new branch needs adding in all of them.
-      object[] covValues = new object[]{ (short) (1), (short) (2), (short) (3), (short) (4), (short) (5), (short) (6), (short) (7), (short) (8), (short) (9), (short) (10), (short) (11), (short) (101), (short) (102), (short) (103), (short) (104), (short) (105), (short) (106), (short) (107), (short) (108), (short) (109), (short) (110), (short) (111) };
+      object[] covValues = new object[]{ STRING_VAL.ConstVal, BOOL_VAL.ConstVal, INT_VAL.ConstVal, UINT_VAL.ConstVal, SHORT_VAL.ConstVal, USHORT_VAL.ConstVal, LONG_VAL.ConstVal, ULONG_VAL.ConstVal, FLOAT_VAL.ConstVal, DOUBLE_VAL.ConstVal, CHAR_VAL.ConstVal, STRING_SEQ_VAL.ConstVal, BOOL_SEQ_VAL.ConstVal, INT_SEQ_VAL.ConstVal, UINT_SEQ_VAL.ConstVal, SHORT_SEQ_VAL.ConstVal, USHORT_SEQ_VAL.ConstVal, LONG_SEQ_VAL.ConstVal, ULONG_SEQ_VAL.ConstVal, FLOAT_SEQ_VAL.ConstVal, DOUBLE_SEQ_VAL.ConstVal, CHAR_SEQ_VAL.ConstVal };
       return covValues;
     }
 
@@ -812,70 +812,70 @@ namespace ixlevik.netmanager {
     {
       FieldInfo field;
       switch (discrVal) {
-        case 1:
+        case STRING_VAL.ConstVal:
           field = s_type.GetField("m_valString", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 2:
+        case BOOL_VAL.ConstVal:
           field = s_type.GetField("m_valBool", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 3:
+        case INT_VAL.ConstVal:
           field = s_type.GetField("m_valInt", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 4:
+        case UINT_VAL.ConstVal:
           field = s_type.GetField("m_valUInt", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 5:
+        case SHORT_VAL.ConstVal:
           field = s_type.GetField("m_valShort", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 6:
+        case USHORT_VAL.ConstVal:
           field = s_type.GetField("m_valUShort", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 7:
+        case LONG_VAL.ConstVal:
           field = s_type.GetField("m_valLong", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 8:
+        case ULONG_VAL.ConstVal:
           field = s_type.GetField("m_valULong", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 9:
+        case FLOAT_VAL.ConstVal:
           field = s_type.GetField("m_valFloat", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 10:
+        case DOUBLE_VAL.ConstVal:
           field = s_type.GetField("m_valDouble", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 11:
+        case CHAR_VAL.ConstVal:
           field = s_type.GetField("m_valChar", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 101:
+        case STRING_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valStrings", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 102:
+        case BOOL_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valBools", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 103:
+        case INT_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valInts", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 104:
+        case UINT_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valUInts", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 105:
+        case SHORT_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valShorts", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 106:
+        case USHORT_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valUShorts", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 107:
+        case LONG_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valLongs", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 108:
+        case ULONG_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valULongs", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 109:
+        case FLOAT_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valFloats", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 110:
+        case DOUBLE_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valDoubles", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
-        case 111:
+        case CHAR_SEQ_VAL.ConstVal:
           field = s_type.GetField("m_valChars", BindingFlags.NonPublic | BindingFlags.Instance);
                     break;
         // Default tags map to no field, which agrees with GetDefaultField returning null.
@@ -907,49 +907,49 @@ namespace ixlevik.netmanager {
       if (m_initalized)
       {
         info.AddValue("m_discriminator", (object) m_discriminator, typeof(short));
-        if (m_discriminator == 1)
+        if (m_discriminator == STRING_VAL.ConstVal)
           info.AddValue("m_valString", m_valString, typeof(string));
-        else if (m_discriminator == 2)
+        else if (m_discriminator == BOOL_VAL.ConstVal)
           info.AddValue("m_valBool", m_valBool, typeof(System.Boolean));
-        else if (m_discriminator == 3)
+        else if (m_discriminator == INT_VAL.ConstVal)
           info.AddValue("m_valInt", m_valInt, typeof(int));
-        else if (m_discriminator == 4)
+        else if (m_discriminator == UINT_VAL.ConstVal)
           info.AddValue("m_valUInt", m_valUInt, typeof(int));
-        else if (m_discriminator == 5)
+        else if (m_discriminator == SHORT_VAL.ConstVal)
           info.AddValue("m_valShort", m_valShort, typeof(short));
-        else if (m_discriminator == 6)
+        else if (m_discriminator == USHORT_VAL.ConstVal)
           info.AddValue("m_valUShort", m_valUShort, typeof(short));
-        else if (m_discriminator == 7)
+        else if (m_discriminator == LONG_VAL.ConstVal)
           info.AddValue("m_valLong", m_valLong, typeof(long));
-        else if (m_discriminator == 8)
+        else if (m_discriminator == ULONG_VAL.ConstVal)
           info.AddValue("m_valULong", m_valULong, typeof(long));
-        else if (m_discriminator == 9)
+        else if (m_discriminator == FLOAT_VAL.ConstVal)
           info.AddValue("m_valFloat", m_valFloat, typeof(float));
-        else if (m_discriminator == 10)
+        else if (m_discriminator == DOUBLE_VAL.ConstVal)
           info.AddValue("m_valDouble", m_valDouble, typeof(double));
-        else if (m_discriminator == 11)
+        else if (m_discriminator == CHAR_VAL.ConstVal)
           info.AddValue("m_valChar", m_valChar, typeof(char));
-        else if (m_discriminator == 101)
+        else if (m_discriminator == STRING_SEQ_VAL.ConstVal)
           info.AddValue("m_valStrings", m_valStrings, typeof(string[]));
-        else if (m_discriminator == 102)
+        else if (m_discriminator == BOOL_SEQ_VAL.ConstVal)
           info.AddValue("m_valBools", m_valBools, typeof(System.Boolean[]));
-        else if (m_discriminator == 103)
+        else if (m_discriminator == INT_SEQ_VAL.ConstVal)
           info.AddValue("m_valInts", m_valInts, typeof(int[]));
-        else if (m_discriminator == 104)
+        else if (m_discriminator == UINT_SEQ_VAL.ConstVal)
           info.AddValue("m_valUInts", m_valUInts, typeof(int[]));
-        else if (m_discriminator == 105)
+        else if (m_discriminator == SHORT_SEQ_VAL.ConstVal)
           info.AddValue("m_valShorts", m_valShorts, typeof(short[]));
-        else if (m_discriminator == 106)
+        else if (m_discriminator == USHORT_SEQ_VAL.ConstVal)
           info.AddValue("m_valUShorts", m_valUShorts, typeof(short[]));
-        else if (m_discriminator == 107)
+        else if (m_discriminator == LONG_SEQ_VAL.ConstVal)
           info.AddValue("m_valLongs", m_valLongs, typeof(long[]));
-        else if (m_discriminator == 108)
+        else if (m_discriminator == ULONG_SEQ_VAL.ConstVal)
           info.AddValue("m_valULongs", m_valULongs, typeof(long[]));
-        else if (m_discriminator == 109)
+        else if (m_discriminator == FLOAT_SEQ_VAL.ConstVal)
           info.AddValue("m_valFloats", m_valFloats, typeof(float[]));
-        else if (m_discriminator == 110)
+        else if (m_discriminator == DOUBLE_SEQ_VAL.ConstVal)
           info.AddValue("m_valDoubles", m_valDoubles, typeof(double[]));
-        else if (m_discriminator == 111)
+        else if (m_discriminator == CHAR_SEQ_VAL.ConstVal)
           info.AddValue("m_valChars", m_valChars, typeof(char[]));
       }
     }
@@ -966,49 +966,49 @@ namespace ixlevik.netmanager {
         // A tag that no branch covers, such as one set through SetDefault, reads no value, which
         // matches what GetObjectData writes for it.
         m_discriminator = (short) info.GetValue("m_discriminator", typeof(short));
-        if (m_discriminator == 1)
+        if (m_discriminator == STRING_VAL.ConstVal)
           m_valString = (string) info.GetValue("m_valString", typeof(string));
-        else if (m_discriminator == 2)
+        else if (m_discriminator == BOOL_VAL.ConstVal)
           m_valBool = (System.Boolean) info.GetValue("m_valBool", typeof(System.Boolean));
-        else if (m_discriminator == 3)
+        else if (m_discriminator == INT_VAL.ConstVal)
           m_valInt = (int) info.GetValue("m_valInt", typeof(int));
-        else if (m_discriminator == 4)
+        else if (m_discriminator == UINT_VAL.ConstVal)
           m_valUInt = (int) info.GetValue("m_valUInt", typeof(int));
-        else if (m_discriminator == 5)
+        else if (m_discriminator == SHORT_VAL.ConstVal)
           m_valShort = (short) info.GetValue("m_valShort", typeof(short));
-        else if (m_discriminator == 6)
+        else if (m_discriminator == USHORT_VAL.ConstVal)
           m_valUShort = (short) info.GetValue("m_valUShort", typeof(short));
-        else if (m_discriminator == 7)
+        else if (m_discriminator == LONG_VAL.ConstVal)
           m_valLong = (long) info.GetValue("m_valLong", typeof(long));
-        else if (m_discriminator == 8)
+        else if (m_discriminator == ULONG_VAL.ConstVal)
           m_valULong = (long) info.GetValue("m_valULong", typeof(long));
-        else if (m_discriminator == 9)
+        else if (m_discriminator == FLOAT_VAL.ConstVal)
           m_valFloat = (float) info.GetValue("m_valFloat", typeof(float));
-        else if (m_discriminator == 10)
+        else if (m_discriminator == DOUBLE_VAL.ConstVal)
           m_valDouble = (double) info.GetValue("m_valDouble", typeof(double));
-        else if (m_discriminator == 11)
+        else if (m_discriminator == CHAR_VAL.ConstVal)
           m_valChar = (char) info.GetValue("m_valChar", typeof(char));
-        else if (m_discriminator == 101)
+        else if (m_discriminator == STRING_SEQ_VAL.ConstVal)
           m_valStrings = (string[]) info.GetValue("m_valStrings", typeof(string[]));
-        else if (m_discriminator == 102)
+        else if (m_discriminator == BOOL_SEQ_VAL.ConstVal)
           m_valBools = (System.Boolean[]) info.GetValue("m_valBools", typeof(System.Boolean[]));
-        else if (m_discriminator == 103)
+        else if (m_discriminator == INT_SEQ_VAL.ConstVal)
           m_valInts = (int[]) info.GetValue("m_valInts", typeof(int[]));
-        else if (m_discriminator == 104)
+        else if (m_discriminator == UINT_SEQ_VAL.ConstVal)
           m_valUInts = (int[]) info.GetValue("m_valUInts", typeof(int[]));
-        else if (m_discriminator == 105)
+        else if (m_discriminator == SHORT_SEQ_VAL.ConstVal)
           m_valShorts = (short[]) info.GetValue("m_valShorts", typeof(short[]));
-        else if (m_discriminator == 106)
+        else if (m_discriminator == USHORT_SEQ_VAL.ConstVal)
           m_valUShorts = (short[]) info.GetValue("m_valUShorts", typeof(short[]));
-        else if (m_discriminator == 107)
+        else if (m_discriminator == LONG_SEQ_VAL.ConstVal)
           m_valLongs = (long[]) info.GetValue("m_valLongs", typeof(long[]));
-        else if (m_discriminator == 108)
+        else if (m_discriminator == ULONG_SEQ_VAL.ConstVal)
           m_valULongs = (long[]) info.GetValue("m_valULongs", typeof(long[]));
-        else if (m_discriminator == 109)
+        else if (m_discriminator == FLOAT_SEQ_VAL.ConstVal)
           m_valFloats = (float[]) info.GetValue("m_valFloats", typeof(float[]));
-        else if (m_discriminator == 110)
+        else if (m_discriminator == DOUBLE_SEQ_VAL.ConstVal)
           m_valDoubles = (double[]) info.GetValue("m_valDoubles", typeof(double[]));
-        else if (m_discriminator == 111)
+        else if (m_discriminator == CHAR_SEQ_VAL.ConstVal)
           m_valChars = (char[]) info.GetValue("m_valChars", typeof(char[]));
       }
     }
