@@ -800,8 +800,7 @@ namespace ixlevik.netmanager {
     {
       // Must list the same 22 tags as the getters, SetDefault, GetFieldForDiscriminator and both
       // serialization routines; a new branch needs adding in all of them.
-      object[] covValues = new object[]{ STRING_VAL.ConstVal, BOOL_VAL.ConstVal, INT_VAL.ConstVal, UINT_VAL.ConstVal, SHORT_VAL.ConstVal, USHORT_VAL.ConstVal, LONG_VAL.ConstVal, ULONG_VAL.ConstVal, FLOAT_VAL.ConstVal, DOUBLE_VAL.ConstVal, CHAR_VAL.ConstVal, STRING_SEQ_VAL.ConstVal, BOOL_SEQ_VAL.ConstVal, INT_SEQ_VAL.ConstVal, UINT_SEQ_VAL.ConstVal, SHORT_SEQ_VAL.ConstVal, USHORT_SEQ_VAL.ConstVal, LONG_SEQ_VAL.ConstVal, ULONG_SEQ_VAL.ConstVal, FLOAT_SEQ_VAL.ConstVal, DOUBLE_SEQ_VAL.ConstVal, CHAR_SEQ_VAL.ConstVal };
-      return covValues;
+      return new object[]{ STRING_VAL.ConstVal, BOOL_VAL.ConstVal, INT_VAL.ConstVal, UINT_VAL.ConstVal, SHORT_VAL.ConstVal, USHORT_VAL.ConstVal, LONG_VAL.ConstVal, ULONG_VAL.ConstVal, FLOAT_VAL.ConstVal, DOUBLE_VAL.ConstVal, CHAR_VAL.ConstVal, STRING_SEQ_VAL.ConstVal, BOOL_SEQ_VAL.ConstVal, INT_SEQ_VAL.ConstVal, UINT_SEQ_VAL.ConstVal, SHORT_SEQ_VAL.ConstVal, USHORT_SEQ_VAL.ConstVal, LONG_SEQ_VAL.ConstVal, ULONG_SEQ_VAL.ConstVal, FLOAT_SEQ_VAL.ConstVal, DOUBLE_SEQ_VAL.ConstVal, CHAR_SEQ_VAL.ConstVal };
     }
 
     /// <summary>
@@ -891,9 +890,7 @@ namespace ixlevik.netmanager {
     /// </summary>
     private static FieldInfo GetDefaultField()
     {
-      FieldInfo field;
-      field = null;
-      return field;
+      return null;
 
     }
 
@@ -903,10 +900,10 @@ namespace ixlevik.netmanager {
     /// </summary>
     public void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-      info.AddValue("m_initalized", (object) m_initalized, typeof(bool));
+      info.AddValue("m_initalized", m_initalized, typeof(bool));
       if (m_initalized)
       {
-        info.AddValue("m_discriminator", (object) m_discriminator, typeof(short));
+        info.AddValue("m_discriminator", m_discriminator, typeof(short));
         if (m_discriminator == STRING_VAL.ConstVal)
           info.AddValue("m_valString", m_valString, typeof(string));
         else if (m_discriminator == BOOL_VAL.ConstVal)
