@@ -59,16 +59,12 @@ namespace ixlevik.netmanager {
       // its discriminator is 0. Both checks throw the same minor code and completion status, so
       // the caller cannot tell which one failed.
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       // Tag 1 selects the string branch. Only the field named by the current tag holds meaning;
       // the others keep whatever earlier setters left in them.
       if (!(m_discriminator == STRING_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valString;
     }
@@ -100,17 +96,13 @@ namespace ixlevik.netmanager {
     public bool GetvalBool()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       // The unsigned branches (4, 6, 8) use the same signed CLR types as their signed partners, so
       // only the tag tells them apart. For example, SetvalUInt(-1) stores -1 and GetvalInt still
       // throws.
       if (!(m_discriminator == BOOL_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valBool;
     }
@@ -133,14 +125,10 @@ namespace ixlevik.netmanager {
     public int GetvalInt()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == INT_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valInt;
     }
@@ -163,16 +151,12 @@ namespace ixlevik.netmanager {
     public int GetvalUInt()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       // Tag 4 must not be read through GetvalInt even though both return int, because the check
       // compares tags and not CLR types.
       if (!(m_discriminator == UINT_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valUInt;
     }
@@ -195,14 +179,10 @@ namespace ixlevik.netmanager {
     public short GetvalShort()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == SHORT_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valShort;
     }
@@ -225,14 +205,10 @@ namespace ixlevik.netmanager {
     public short GetvalUShort()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == USHORT_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valUShort;
     }
@@ -255,14 +231,10 @@ namespace ixlevik.netmanager {
     public long GetvalLong()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == LONG_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valLong;
     }
@@ -285,14 +257,10 @@ namespace ixlevik.netmanager {
     public long GetvalULong()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == ULONG_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valULong;
     }
@@ -315,14 +283,10 @@ namespace ixlevik.netmanager {
     public float GetvalFloat()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == FLOAT_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valFloat;
     }
@@ -345,14 +309,10 @@ namespace ixlevik.netmanager {
     public double GetvalDouble()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == DOUBLE_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valDouble;
     }
@@ -376,14 +336,10 @@ namespace ixlevik.netmanager {
     public char GetvalChar()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == CHAR_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valChar;
     }
@@ -410,16 +366,12 @@ namespace ixlevik.netmanager {
     public string[] GetvalStrings()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       // List branches start at 101 and mirror the scalar tags 1 to 11 in order, so each list tag
       // is its scalar tag plus 100, for example 103 for the int list and 3 for the int.
       if (!(m_discriminator == STRING_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valStrings;
     }
@@ -451,14 +403,10 @@ namespace ixlevik.netmanager {
     public bool[] GetvalBools()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == BOOL_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valBools;
     }
@@ -484,14 +432,10 @@ namespace ixlevik.netmanager {
     public int[] GetvalInts()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == INT_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valInts;
     }
@@ -517,14 +461,10 @@ namespace ixlevik.netmanager {
     public int[] GetvalUInts()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == UINT_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valUInts;
     }
@@ -550,14 +490,10 @@ namespace ixlevik.netmanager {
     public short[] GetvalShorts()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == SHORT_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valShorts;
     }
@@ -583,14 +519,10 @@ namespace ixlevik.netmanager {
     public short[] GetvalUShorts()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == USHORT_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valUShorts;
     }
@@ -616,14 +548,10 @@ namespace ixlevik.netmanager {
     public long[] GetvalLongs()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == LONG_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valLongs;
     }
@@ -649,14 +577,10 @@ namespace ixlevik.netmanager {
     public long[] GetvalULongs()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == ULONG_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valULongs;
     }
@@ -682,14 +606,10 @@ namespace ixlevik.netmanager {
     public float[] GetvalFloats()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == FLOAT_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valFloats;
     }
@@ -715,14 +635,10 @@ namespace ixlevik.netmanager {
     public double[] GetvalDoubles()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == DOUBLE_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valDoubles;
     }
@@ -749,14 +665,10 @@ namespace ixlevik.netmanager {
     public char[] GetvalChars()
     {
       if (!(m_initalized == true)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       if (!(m_discriminator == CHAR_SEQ_VAL.ConstVal)) {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_OPERATION(minor, completed);
+        throw new BAD_OPERATION(34, CompletionStatus.Completed_MayBe);
       }
       return m_valChars;
     }
@@ -790,9 +702,7 @@ namespace ixlevik.netmanager {
         m_discriminator = discrVal;
         return;
       } else {
-        const int minor = 34;
-        const CompletionStatus completed = CompletionStatus.Completed_MayBe;
-        throw new BAD_PARAM(minor, completed);
+        throw new BAD_PARAM(34, CompletionStatus.Completed_MayBe);
       }
     }
 
