@@ -18,7 +18,7 @@ namespace ixlevik.netmanager
  		public String cardType;
 
  		/// <summary>
- 		/// A single flag per card; the code gives it no further meaning beyond true or false.
+ 		/// A single true or false flag per card, with no further meaning defined.
  		/// </summary>
  		public bool status;
 

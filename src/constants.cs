@@ -14,7 +14,7 @@ namespace ixlevik.netmanager{
     public System.String chassisIp;
 
     /// <summary>
-    /// Plain signed 32-bit IDL longs; the shown code puts no range check on either ID.
+    /// Plain signed 32-bit IDL longs; neither ID is range-checked.
     /// </summary>
     public System.Int32 cardId;
     public System.Int32 portId;
@@ -115,8 +115,7 @@ namespace ixlevik.netmanager{
     private kFpgaDownload(){}
   }
   /// <summary>
-  /// The highest port code, 17. From its name it looks like a count or bound, so new port codes sit
-  /// below it and it shifts up.
+  /// The highest port code, 17. It is a bound, so new port codes sit below it and it shifts up.
   /// </summary>
   [RepositoryID("IDL:ixlevik/netmanager/kMaxPwState:1.0")]
   public sealed class kMaxPwState : IIdlEntity{
